@@ -5,8 +5,6 @@ using System.Windows.Forms;
 using Ice.Lib;
 using Ice.Lib.Framework;
 using Ice.Lib.Searches;
-using Ice.Lib.Customization;
-using Ice.Lib.ExtendedProps;
 
 namespace Erp.UI.App.KnowledgeBaseInquiry
 {
@@ -771,6 +769,7 @@ namespace Erp.UI.App.KnowledgeBaseInquiry
 		[STAThread]
 		public static void Main() 
 		{
+			new Ice.Lib.App.Launch().Run();
 		}
 
 		#endregion 

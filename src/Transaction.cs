@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Data;
 using Ice.Lib.Framework;
 using Ice.Lib.Searches;
-using Ice.Lib.ExtendedProps;
 using Erp.Adapters;
 
 namespace Erp.UI.App.KnowledgeBaseInquiry
