@@ -8,7 +8,8 @@ gui() { if [ -n "${DISPLAY:-}" ]; then "$@"; else xvfb-run -a -s "-screen 0 1280
 case "${1:-}" in
   test)
     dotnet build tests/KnowledgeBaseInquiry.Tests.csproj -nologo -v q
-    runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
+    packages=$(dotnet nuget locals global-packages --list | sed 's/^global-packages: //')
+    runner="$packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
     gui mono "$runner" tests/bin/Debug/net48/KnowledgeBaseInquiry.Tests.dll -parallel none
     ;;
   run)

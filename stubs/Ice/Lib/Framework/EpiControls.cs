@@ -396,7 +396,7 @@ namespace Ice.Lib.Framework
         {
             quiet = true;
             ReadOnly = readOnly;
-            DataGridViewColumn first = Columns.GetFirstColumn(DataGridViewElementStates.Visible);
+            DataGridViewColumn first = Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).FirstOrDefault();
             if (view.HasRow && view.Row < Rows.Count && first != null && CurrentCell?.RowIndex != view.Row)
                 CurrentCell = Rows[view.Row].Cells[first.Index];
             quiet = false;
@@ -407,6 +407,13 @@ namespace Ice.Lib.Framework
             base.OnCurrentCellChanged(e);
             if (!quiet && CurrentRow != null && CurrentRow.Index != view?.Row)
                 view.Row = CurrentRow.Index;
+        }
+
+        /// <summary>A sort puts another row under the current one: the view shows it anew.</summary>
+        protected override void OnSorted(EventArgs e)
+        {
+            base.OnSorted(e);
+            view?.Notify(new EpiNotifyArgs(this, CurrentRow?.Index ?? -1, EpiTransaction.NotifyType.Initialize));
         }
 
         /// <summary>Lays the bound columns out as the designer's band says.</summary>
