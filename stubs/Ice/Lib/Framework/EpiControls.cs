@@ -62,11 +62,6 @@ namespace Ice.Lib.Framework
             set { ScrollBars = value; }
         }
 
-        EpiDataView IEpiBound.View
-        {
-            get { return view; }
-        }
-
         void IEpiBound.Bind(EpiDataView view)
         {
             this.view = view;
@@ -116,11 +111,6 @@ namespace Ice.Lib.Framework
             set { BackColor = value; }
         }
 
-        EpiDataView IEpiBound.View
-        {
-            get { return view; }
-        }
-
         void IEpiBound.Bind(EpiDataView view)
         {
             this.view = view;
@@ -166,11 +156,6 @@ namespace Ice.Lib.Framework
         public string DBColumn { get; set; }
         public string EpiGuid { get; set; }
         public DefaultableBoolean UseOsThemes { get; set; }
-
-        EpiDataView IEpiBound.View
-        {
-            get { return view; }
-        }
 
         void IEpiBound.Bind(EpiDataView view)
         {
@@ -223,11 +208,6 @@ namespace Ice.Lib.Framework
         public void SetColumnFilter(string[] columns)
         {
             columnFilter = columns;
-        }
-
-        EpiDataView IEpiBound.View
-        {
-            get { return view; }
         }
 
         void IEpiBound.Bind(EpiDataView view)
@@ -381,11 +361,6 @@ namespace Ice.Lib.Framework
             BeginEdit(false);
         }
 
-        EpiDataView IEpiBound.View
-        {
-            get { return view; }
-        }
-
         void IEpiBound.Bind(EpiDataView view)
         {
             this.view = view;
@@ -488,11 +463,6 @@ namespace Ice.Lib.Framework
         public string EpiBinding
         {
             get { return EpiTreeBindings?.FirstOrDefault()?.EpiBinding; }
-        }
-
-        EpiDataView IEpiBound.View
-        {
-            get { return view; }
         }
 
         void IEpiBound.Bind(EpiDataView view)

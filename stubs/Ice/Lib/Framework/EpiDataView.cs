@@ -10,7 +10,6 @@ namespace Ice.Lib.Framework
     internal interface IEpiBound
     {
         string EpiBinding { get; }
-        EpiDataView View { get; }
         void Bind(EpiDataView view);
         void ShowRow(bool readOnly, bool enabled);
     }
