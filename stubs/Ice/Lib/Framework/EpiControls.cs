@@ -380,7 +380,7 @@ namespace Ice.Lib.Framework
         protected override void OnCurrentCellChanged(EventArgs e)
         {
             base.OnCurrentCellChanged(e);
-            if (!quiet && CurrentRow != null && CurrentRow.Index != view?.Row)
+            if (!quiet && view != null && CurrentRow != null && CurrentRow.Index != view.Row)
                 view.Row = CurrentRow.Index;
         }
 
