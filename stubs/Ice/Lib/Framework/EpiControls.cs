@@ -98,7 +98,7 @@ namespace Ice.Lib.Framework
     public class EpiCheckBox : CheckBox, ISupportInitialize, IEpiBound
     {
         private EpiDataView view;
-        private bool showing;
+        private bool quiet;
 
         public string EpiBinding { get; set; }
         public string DBColumn { get; set; }
@@ -118,9 +118,9 @@ namespace Ice.Lib.Framework
 
         void IEpiBound.ShowRow(bool readOnly, bool enabled)
         {
-            showing = true;
+            quiet = true;
             Checked = view.ValueOf(EpiBinding) as bool? == true;
-            showing = false;
+            quiet = false;
             AutoCheck = !readOnly;
             Enabled = enabled;
         }
@@ -128,7 +128,7 @@ namespace Ice.Lib.Framework
         protected override void OnCheckedChanged(EventArgs e)
         {
             base.OnCheckedChanged(e);
-            if (!showing)
+            if (!quiet)
                 view?.Write(EpiBinding, Checked);
         }
 
