@@ -843,8 +843,9 @@ namespace Erp.UI.App.KnowledgeBaseInquiry
 				options.DataSetMode  = Ice.Lib.Searches.DataSetMode.RowsDataSet;
 				trans.InvokeSearch(options);
 			}
-			catch
+			catch (Exception ex)
 			{
+				ExceptionBox.Show(ex);
 			}
 		}
 

@@ -127,12 +127,14 @@ namespace Erp.UI.App.KnowledgeBaseInquiry
         }
 
         /// <summary>
-        /// The case number must convert to an int. GetByID throws if the value is empty or not
-        /// numeric.
+        /// Row -1 means the list has no row, after an empty search or a clear, so no case is
+        /// loaded. The case number must convert to an int. GetByID throws if the value is empty
+        /// or not numeric.
         /// </summary>
         private void hdCaseListView_EpiRowChanged(EpiRowChangedArgs ea)
         {
-            GetByID(hdCaseListView.dataView[ea.CurrentRow]["HDCaseNum"].ToString());
+            if (ea.CurrentRow > -1)
+                GetByID(hdCaseListView.dataView[ea.CurrentRow]["HDCaseNum"].ToString());
         }
 
         /// <summary>

@@ -35,6 +35,7 @@ namespace KnowledgeBaseInquiry.Tests
                 s.Search("nowhere");
                 Assert.Empty(s.ListedCases);
                 Assert.False(s.Trans.hdCaseListView.HasRow);
+                Assert.Empty(s.Messages);
                 EpiCheckBox resolution = s.Find<EpiCheckBox>("chkSearchResolutionText");
                 resolution.Checked = false;
                 s.Search("sprocket");

@@ -45,14 +45,14 @@ namespace Ice.Lib.Framework
         }
 
         /// <summary>
-        /// Moves to the row; EpiRowChanged fires when the row is a real one and it changed, or
-        /// always on an initialize. The bound controls then show the row.
+        /// Moves to the row, -1 for none; EpiRowChanged fires when the row changed, or always on an
+        /// initialize. The bound controls then show the row.
         /// </summary>
         private void MoveTo(int newRow, bool initialize)
         {
             bool changed = newRow != row;
             row = newRow;
-            if (row >= 0 && (changed || initialize))
+            if (changed || initialize)
                 EpiRowChanged?.Invoke(new EpiRowChangedArgs(row));
             Transaction?.RefreshBindings();
         }
