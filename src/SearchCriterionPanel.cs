@@ -753,14 +753,14 @@ namespace Erp.UI.App.KnowledgeBaseInquiry
             // raises GetSpecificOptions with "TopicID3". If the binding had no dot, IndexOf
             // returns -1, the start index becomes 0 and the whole binding is passed. The cast
             // throws if a non-EpiUltraCombo is ever wired to this handler.
-            this.OnGetSpecificOptions((((EpiUltraCombo)sender).EpiBinding).Substring((((EpiUltraCombo)sender).EpiBinding).IndexOf(".") + 1));
+            this.OnGetSpecificOptions(((EpiUltraCombo)sender).EpiBinding.Substring(((EpiUltraCombo)sender).EpiBinding.IndexOf(".") + 1));
         }
 
         private void cboTopic_Enter(object sender, EventArgs e)
         {
             // Runs every time focus enters a topic combo, so the host can be asked for the same
             // topic's options many times in a row.
-            this.OnGetSpecificOptions((((EpiUltraCombo)sender).EpiBinding).Substring((((EpiUltraCombo)sender).EpiBinding).IndexOf(".") + 1));
+            this.OnGetSpecificOptions(((EpiUltraCombo)sender).EpiBinding.Substring(((EpiUltraCombo)sender).EpiBinding.IndexOf(".") + 1));
         }
     }
 }

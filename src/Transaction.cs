@@ -587,7 +587,7 @@ namespace Erp.UI.App.KnowledgeBaseInquiry
 			{
 				return false;
 			}
-            return ((DataRowView)hdCaseListView.dataView[hdCaseListView.Row]).Row.RowState == DataRowState.Added;
+            return hdCaseListView.dataView[hdCaseListView.Row].Row.RowState == DataRowState.Added;
 		}
 
 		/// <summary>
@@ -606,7 +606,7 @@ namespace Erp.UI.App.KnowledgeBaseInquiry
 			{
 				return false;
 			} 
-            return ((DataRowView)this.LastView.dataView[LastView.Row]).Row.RowState == DataRowState.Added;
+            return this.LastView.dataView[LastView.Row].Row.RowState == DataRowState.Added;
 		}
 
 		/// <summary>
