@@ -206,13 +206,13 @@ namespace Erp.UI.App.KnowledgeBaseInquiry
 
             // The condition compares true with true, so it always holds. This keeps every HDCase
             // and HDCaseList row disabled, which is what makes the opened case read-only.
-            RowRule rrOracleMode = new RowRule(true, RuleCondition.Equals, true);
-            rrOracleMode.AddAction(RuleAction.DisableRow(this, "HDCase"));
-            hdCaseView.AddRowRule(rrOracleMode);
+            RowRule rrCaseReadOnly = new RowRule(true, RuleCondition.Equals, true);
+            rrCaseReadOnly.AddAction(RuleAction.DisableRow(this, "HDCase"));
+            hdCaseView.AddRowRule(rrCaseReadOnly);
 
-            RowRule rrOracleMode1 = new RowRule(true, RuleCondition.Equals, true);
-            rrOracleMode1.AddAction(RuleAction.DisableRow(this, "HDCaseList"));
-            hdCaseListView.AddRowRule(rrOracleMode1);
+            RowRule rrCaseListReadOnly = new RowRule(true, RuleCondition.Equals, true);
+            rrCaseListReadOnly.AddAction(RuleAction.DisableRow(this, "HDCaseList"));
+            hdCaseListView.AddRowRule(rrCaseListReadOnly);
         }
 
         #region Transaction Rules
@@ -632,9 +632,9 @@ namespace Erp.UI.App.KnowledgeBaseInquiry
         /// <summary>
         /// Converts the text case number to an int before loading the case.
         /// </summary>
-        public bool GetByID(string groupID)
+        public bool GetByID(string hdCaseNum)
         {
-            return adapter.GetByID(Convert.ToInt32(groupID));
+            return adapter.GetByID(Convert.ToInt32(hdCaseNum));
         }
 
         /// <summary>
